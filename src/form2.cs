@@ -615,10 +615,17 @@ namespace Fluxo_Prime_SRC___Wellerio
 
         private async void guna2Button1_Click(object sender, EventArgs e)
         {
-            // Only the username and password are sent; the licence box's text is not used here.
-            // The call runs on the UI thread, and its result is read from KeyAuthApp.response
-            // afterwards.
-            KeyAuthApp.login(username.Text, password.Text);
+            // On the Register tab the licence box's text is sent with the username and password to
+            // register; otherwise only the username and password sign in. The call runs on the UI
+            // thread, and its result is read from KeyAuthApp.response afterwards.
+            if (isRegisterActive)
+            {
+                KeyAuthApp.register(username.Text, password.Text, license.Text);
+            }
+            else
+            {
+                KeyAuthApp.login(username.Text, password.Text);
+            }
 
             if (KeyAuthApp.response.success)
             {
