@@ -39,11 +39,14 @@ namespace Tests
             return until();
         }
 
-        private static void Run(string file, string arguments)
+        // Runs a command to its end and returns what it printed.
+        private static string Run(string file, string arguments)
         {
             using (Process process = Process.Start(new ProcessStartInfo(file, arguments) { UseShellExecute = false, RedirectStandardOutput = true }))
             {
+                string output = process.StandardOutput.ReadToEnd();
                 process.WaitForExit();
+                return output.Trim();
             }
         }
 
@@ -142,9 +145,7 @@ namespace Tests
                     while (window.Length == 0 && watch.ElapsedMilliseconds < 30000)
                     {
                         System.Threading.Thread.Sleep(200);
-                        var search = Process.Start(new ProcessStartInfo("xdotool", "search --name \"^GANG EXE$\"") { UseShellExecute = false, RedirectStandardOutput = true });
-                        window = search.StandardOutput.ReadToEnd().Trim();
-                        search.WaitForExit();
+                        window = Run("xdotool", "search --name \"^GANG EXE$\"");
                     }
                     Assert.NotEqual("", window);
                     System.Threading.Thread.Sleep(1000);

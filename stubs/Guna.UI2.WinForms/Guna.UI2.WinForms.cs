@@ -72,10 +72,14 @@ namespace Guna.UI2.WinForms
         private void ApplyBorder()
         {
             // A flat button's border can't be transparent, so a transparent one is drawn as none.
-            FlatAppearance.BorderSize = borderColor.A == 0 ? 0 : borderThickness;
-            if (borderColor.A != 0)
+            if (borderColor.A == 0)
+            {
+                FlatAppearance.BorderSize = 0;
+            }
+            else
             {
                 FlatAppearance.BorderColor = borderColor;
+                FlatAppearance.BorderSize = borderThickness;
             }
         }
     }
