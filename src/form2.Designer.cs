@@ -310,7 +310,7 @@ namespace Fluxo_Prime_SRC___Wellerio
             this.password.Location = new System.Drawing.Point(40, 181);
             this.password.Margin = new System.Windows.Forms.Padding(4);
             this.password.Name = "password";
-            this.password.PasswordChar = '\0';
+            this.password.PasswordChar = '●';
             this.password.PlaceholderForeColor = System.Drawing.Color.FromArgb(100, 100, 100);
             this.password.PlaceholderText = "Password";
             this.password.SelectedText = "";

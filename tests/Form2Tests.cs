@@ -75,6 +75,7 @@ namespace Tests
         {
             Find<TextBox>(form, "username").Text = "alice";
             Find<TextBox>(form, "password").Text = "secret";
+            Assert.NotEqual('\0', Find<TextBox>(form, "password").PasswordChar);
             Assert.StartsWith("Login refused", SignInAlert());
             Assert.Empty(Application.OpenForms.OfType<Form3>());
             Assert.True(form.Visible);

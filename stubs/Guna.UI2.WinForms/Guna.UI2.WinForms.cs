@@ -91,10 +91,6 @@ namespace Guna.UI2.WinForms
 
         public Guna2TextBox()
         {
-            // A single-line TextBox here is always one line of text high; a multi-line one that
-            // does not wrap keeps the height the designer gives it and still takes one line.
-            Multiline = true;
-            WordWrap = false;
             BorderStyle = BorderStyle.None;
             Enter += (s, e) => Invalidate();
             Leave += (s, e) => Invalidate();
@@ -127,6 +123,18 @@ namespace Guna.UI2.WinForms
         {
             get { return placeholderText; }
             set { placeholderText = value ?? ""; Invalidate(); }
+        }
+
+        protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified)
+        {
+            // A single-line TextBox here is cut to one line of text high, and a multi-line one
+            // shows its text in the clear whatever its PasswordChar; a single-line box keeps the
+            // height the designer gives it as its minimum size.
+            if ((specified & BoundsSpecified.Height) != 0)
+            {
+                MinimumSize = new Size(0, height);
+            }
+            base.SetBoundsCore(x, y, width, height, specified);
         }
 
         protected override void WndProc(ref Message m)
