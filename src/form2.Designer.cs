@@ -96,7 +96,7 @@ namespace Fluxo_Prime_SRC___Wellerio
             this.btnLogin.Size = new System.Drawing.Size(262, 40);
             this.btnLogin.TabIndex = 29;
             this.btnLogin.Text = "Sign in";
-            this.btnLogin.Click += new System.EventHandler(this.guna2Button1_Click);
+            this.btnLogin.Click += new System.EventHandler(this.SignInOrRegister_Click);
             // 
             // btnCloseProgram
             // 
@@ -120,7 +120,7 @@ namespace Fluxo_Prime_SRC___Wellerio
             this.btnCloseProgram.PressedColor = System.Drawing.Color.Transparent;
             this.btnCloseProgram.Size = new System.Drawing.Size(42, 42);
             this.btnCloseProgram.TabIndex = 6;
-            this.btnCloseProgram.Click += new System.EventHandler(this.guna2Button4_Click);
+            this.btnCloseProgram.Click += new System.EventHandler(this.CloseProgram_Click);
             // 
             // changeToRegister
             // 
@@ -352,7 +352,7 @@ namespace Fluxo_Prime_SRC___Wellerio
             this.Name = "form2";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "GANG EXE";
-            this.Load += new System.EventHandler(this.L_Load);
+            this.Load += new System.EventHandler(this.Login_Load);
             this.panelBorde.ResumeLayout(false);
             this.panelBorde.PerformLayout();
             this.contentSocial.ResumeLayout(false);

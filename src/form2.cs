@@ -396,7 +396,7 @@ namespace Fluxo_Prime_SRC___Wellerio
             TextRenderer.DrawText(e.Graphics, button.Text, button.Font, button.ClientRectangle, button.ForeColor, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
         }
 
-        private void L_Load(object sender, EventArgs e)
+        private void Login_Load(object sender, EventArgs e)
         {
 
             label1.IsSelectionEnabled = false;
@@ -545,19 +545,19 @@ namespace Fluxo_Prime_SRC___Wellerio
         {
         }
 
-        private void L_FormClosed(object sender, FormClosedEventArgs e)
+        private void Login_FormClosed(object sender, FormClosedEventArgs e)
         {
             // Environment.Exit ends the whole process at once, including Form3 and any other open
             // windows.
             Environment.Exit(0);
         }
 
-        private void L_FormClosing(object sender, FormClosingEventArgs e)
+        private void Login_FormClosing(object sender, FormClosingEventArgs e)
         {
             Environment.Exit(0);
         }
 
-        private void guna2Button4_Click(object sender, EventArgs e)
+        private void CloseProgram_Click(object sender, EventArgs e)
         {
             Application.Exit();
             // Application.Exit asks open forms to close; Environment.Exit then ends the process
@@ -613,7 +613,7 @@ namespace Fluxo_Prime_SRC___Wellerio
 
       
 
-        private async void guna2Button1_Click(object sender, EventArgs e)
+        private async void SignInOrRegister_Click(object sender, EventArgs e)
         {
             // On the Register tab the licence box's text is sent with the username and password to
             // register; otherwise only the username and password sign in. The call runs on the UI
