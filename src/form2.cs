@@ -17,7 +17,7 @@ namespace Fluxo_Prime_SRC___Wellerio
     {
 
         private readonly Pen normalPen = new Pen(Color.Transparent, 3);
-        private static readonly Color FirtsColorBtnLogin = Color.FromArgb(0, 255, 0);
+        private static readonly Color FirstColorBtnLogin = Color.FromArgb(0, 255, 0);
         private static readonly Color SecondColorBtnLogin = Color.FromArgb(0, 255, 0);
         private float penOpacity = 0f;
         private Guna.UI2.WinForms.Guna2Button selectedButton = null;
@@ -596,8 +596,8 @@ namespace Fluxo_Prime_SRC___Wellerio
        
         private async void btnLogin_Click_1(object sender, EventArgs e)
         {
-            var ML = new Form3();
-            ML.Show();
+            var panelForm = new Form3();
+            panelForm.Show();
             this.Hide();
 
             Alert("loading the panel...", MSG.enmType.Applying);
@@ -629,8 +629,8 @@ namespace Fluxo_Prime_SRC___Wellerio
 
             if (KeyAuthApp.response.success)
             {
-                var ML = new Form3();
-                ML.Show();
+                var panelForm = new Form3();
+                panelForm.Show();
                 this.Hide();
 
                 Alert("loading the panel...", MSG.enmType.Applying);
