@@ -124,7 +124,7 @@ namespace Fluxo_Prime_SRC___Wellerio
             private const double OpacityIncrement = 0.05; // Adjust the value for a smoother effect.
 
             // Constructor accepts a form , a boolean for fade direction, and an optional opacity step
-            public FadeAnimation(Form form, bool fadeIn, double opacityStep = 0.05)
+            public FadeAnimation(Form form, bool fadeIn, double opacityStep = OpacityIncrement)
             {
                 this.form = form;
                 this.fadeIn = fadeIn;
